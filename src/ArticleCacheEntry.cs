@@ -51,7 +51,7 @@ namespace CommunityForumsNNTPServer.NNTPServer
 			// Both times are set again here, so an entry built by this constructor starts with
 			// cache time equal to last access time.
 			EntryCacheTime = DateTime.Now;
-			LastAccessTime = DateTime.Now;
+			LastAccessTime = EntryCacheTime;
 		}
 	}
 }
